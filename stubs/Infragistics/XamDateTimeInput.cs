@@ -1,0 +1,29 @@
+// Stand-in for the vendor's date-and-time editor: a text box whose committed text must be a date.
+[assembly: System.Windows.Markup.XmlnsDefinition("http://schemas.infragistics.com/xaml", "Infragistics.Controls.Editors")]
+
+namespace Infragistics.Controls.Editors
+{
+    using System;
+    using System.Windows.Controls;
+    using System.Windows.Input;
+
+    public class XamDateTimeInput : TextBox
+    {
+        public event EventHandler<EditModeValidationErrorEventArgs> ValidationError;
+
+        // Commits the typed text when keyboard focus leaves: a date clears the error tooltip.
+        protected override void OnLostKeyboardFocus(KeyboardFocusChangedEventArgs e)
+        {
+            base.OnLostKeyboardFocus(e);
+            DateTime date;
+            if (DateTime.TryParse(Text, out date))
+            {
+                ToolTip = null;
+                return;
+            }
+            var args = new EditModeValidationErrorEventArgs { ErrorMessage = "'" + Text + "' is not a date." };
+            ValidationError?.Invoke(this, args);
+            ToolTip = args.ErrorMessage;
+        }
+    }
+}
