@@ -4,14 +4,25 @@
 namespace Infragistics.Controls.Editors
 {
     using System;
+    using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Input;
 
     public class XamDateTimeInput : TextBox
     {
+        public static readonly DependencyProperty ValueProperty = DependencyProperty.Register("Value",
+            typeof(DateTime?), typeof(XamDateTimeInput),
+            new PropertyMetadata((d, e) => ((XamDateTimeInput)d).Text = e.NewValue?.ToString()));
+
         public event EventHandler<EditModeValidationErrorEventArgs> ValidationError;
 
-        // Commits the typed text when keyboard focus leaves: a date clears the error tooltip.
+        public DateTime? Value
+        {
+            get { return (DateTime?)GetValue(ValueProperty); }
+            set { SetValue(ValueProperty, value); }
+        }
+
+        // Commits the typed text when keyboard focus leaves: a date becomes Value and clears the tooltip.
         protected override void OnLostKeyboardFocus(KeyboardFocusChangedEventArgs e)
         {
             base.OnLostKeyboardFocus(e);
@@ -19,6 +30,7 @@ namespace Infragistics.Controls.Editors
             if (DateTime.TryParse(Text, out date))
             {
                 ToolTip = null;
+                Value = date;
                 return;
             }
             var args = new EditModeValidationErrorEventArgs { ErrorMessage = "'" + Text + "' is not a date." };
